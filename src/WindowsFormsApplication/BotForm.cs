@@ -27,7 +27,7 @@ namespace WindowsFormsApplication
         private void carbonFiberButton1_Click(object sender, EventArgs e)
         {
             WebResponse webResponse;
-            WebRequest httpWebRequest = WebRequest.Create("http://www.sample-blog.example");
+            WebRequest httpWebRequest = WebRequest.Create(Environment.GetEnvironmentVariable("WEBBOT_URL") ?? "http://www.sample-blog.example");
             webResponse = httpWebRequest.GetResponse();
             StreamReader streamReader = new StreamReader(webResponse.GetResponseStream());
             string str = streamReader.ReadToEnd();

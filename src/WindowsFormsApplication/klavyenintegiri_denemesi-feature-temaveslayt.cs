@@ -9,7 +9,7 @@ namespace WindowsFormsApplication
         public IFirebaseConfig config = new FirebaseConfig
         {
             AuthSecret = "YOUR_FIREBASE_AUTH_SECRET",
-            BasePath = "https://YOUR_FIREBASE_PROJECT.firebaseio.com/"
+            BasePath = Environment.GetEnvironmentVariable("FIREBASE_BASEPATH") ?? "https://YOUR_FIREBASE_PROJECT.firebaseio.com/"
         };
         public FireSharp.Interfaces.IFirebaseClient client;
         public FireSharp.Response.FirebaseResponse response;
