@@ -137,7 +137,7 @@ namespace CS_ClassLibraryTester
         public bool Multiline
         {
             get { return this.Box.Multiline; }
-            set { this.Box.Multiline = value; this.OnResize(EventArgs.Empty); }
+            set { this.Box.Multiline = value; this.PlaceBox(); }
         }
 
         public bool ReadOnly
@@ -168,12 +168,20 @@ namespace CS_ClassLibraryTester
         {
             base.OnFontChanged(e);
             this.Box.Font = this.Font;
-            this.OnResize(e);
+            this.PlaceBox();
         }
 
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
+            this.PlaceBox();
+        }
+
+        /// <summary>
+        /// The box fills the frame less 5 pixels a side, centred in its height unless Multiline.
+        /// </summary>
+        private void PlaceBox()
+        {
             this.Box.Location = new Point(5, this.Box.Multiline ? 5 : Math.Max(0, (base.Height - this.Box.Height) / 2));
             this.Box.Width = Math.Max(0, base.Width - 10);
             if (this.Box.Multiline)

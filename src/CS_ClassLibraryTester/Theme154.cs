@@ -427,7 +427,11 @@ namespace CS_ClassLibraryTester
             if (form.WindowState == FormWindowState.Maximized)
             {
                 form.WindowState = FormWindowState.Normal;
-                form.Bounds = this.Restore;
+                // Empty where the form was maximised some other way: its window manager restores it.
+                if (!this.Restore.IsEmpty)
+                {
+                    form.Bounds = this.Restore;
+                }
                 return;
             }
             this.Restore = form.Bounds;
