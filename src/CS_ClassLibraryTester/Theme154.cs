@@ -417,6 +417,15 @@ namespace CS_ClassLibraryTester
         }
 
         /// <summary>
+        /// Maximised by the theme, which then keeps the bounds to restore (with no window manager,
+        /// Mono reads WindowState as Normal again), or some other way.
+        /// </summary>
+        private bool IsMaximized(Form form)
+        {
+            return !this.Restore.IsEmpty || form.WindowState == FormWindowState.Maximized;
+        }
+
+        /// <summary>
         /// Maximises or restores the form. With SmartBounds, maximised is the working area of its
         /// screen, which a borderless form would otherwise pass, or with no window manager never
         /// reach.
@@ -424,13 +433,14 @@ namespace CS_ClassLibraryTester
         internal void ToggleMaximized()
         {
             Form form = base.ParentForm;
-            if (form.WindowState == FormWindowState.Maximized)
+            if (this.IsMaximized(form))
             {
                 form.WindowState = FormWindowState.Normal;
                 // Empty where the form was maximised some other way: its window manager restores it.
                 if (!this.Restore.IsEmpty)
                 {
                     form.Bounds = this.Restore;
+                    this.Restore = Rectangle.Empty;
                 }
                 return;
             }
@@ -472,7 +482,7 @@ namespace CS_ClassLibraryTester
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            if (e.Button != MouseButtons.Left || base.ParentForm == null || base.ParentForm.WindowState == FormWindowState.Maximized)
+            if (e.Button != MouseButtons.Left || base.ParentForm == null || this.IsMaximized(base.ParentForm))
             {
                 return;
             }

@@ -72,7 +72,7 @@ namespace FirebaseServer
                         answer = (answer as JObject)?[key];
                     }
                 }
-                byte[] body = Encoding.UTF8.GetBytes(answer == null ? "null" : answer.ToString());
+                byte[] body = Encoding.UTF8.GetBytes(answer == null ? "null" : answer.ToString(Newtonsoft.Json.Formatting.None));
                 context.Response.ContentType = "application/json; charset=utf-8";
                 context.Response.OutputStream.Write(body, 0, body.Length);
                 context.Response.Close();

@@ -23,33 +23,57 @@ namespace WindowsFormsApplication.Tests
         }
 
         /// <summary>
-        /// Run in the form's own message loop, as the program runs it: outside one, Mono does not
-        /// report a minimised window.
+        /// Run in the form's own message loop, as the program runs it: the first step as the form is
+        /// shown (later, with no window manager, Mono reads a minimised window as Normal), each
+        /// other step from a timer tick of its own, as a user's clicks come (between them, Mono
+        /// reads a maximised window as Normal again).
         /// </summary>
         [Fact]
         public void CaptionButtonsMinimiseMaximiseRestoreAndClose()
         {
             Theme form = new Theme();
-            ExceptionDispatchInfo failure = null;
-            form.Shown += delegate
+            CarbonFiberControlButton maximize = Ui.Field<CarbonFiberControlButton>(form, "carbonFiberControlButton2");
+            Rectangle normal = Rectangle.Empty;
+            Rectangle maximized = Rectangle.Empty;
+            Action[] steps =
             {
-                try
+                delegate
                 {
-                    Rectangle normal = form.Bounds;
+                    normal = form.Bounds;
                     Ui.Click(Ui.Field<CarbonFiberControlButton>(form, "carbonFiberControlButton3"));
                     Assert.Equal(FormWindowState.Minimized, form.WindowState);
                     form.WindowState = FormWindowState.Normal;
-
-                    CarbonFiberControlButton maximize = Ui.Field<CarbonFiberControlButton>(form, "carbonFiberControlButton2");
+                },
+                delegate
+                {
                     Ui.Click(maximize);
-                    Assert.Equal(FormWindowState.Maximized, form.WindowState);
-                    Assert.Equal(Screen.FromControl(form).WorkingArea, form.Bounds);
+                    maximized = Screen.FromControl(form).WorkingArea;
+                    Assert.Equal(maximized, form.Bounds);
+                },
+                delegate
+                {
+                    Drag(Ui.Field<CarbonFiberTheme>(form, "carbonFiberTheme1"), new Point(100, 10), new Point(130, 25));
+                    Assert.Equal(maximized, form.Bounds);
+                },
+                delegate
+                {
                     Ui.Click(maximize);
                     Assert.Equal(FormWindowState.Normal, form.WindowState);
                     Assert.Equal(normal, form.Bounds);
-
+                },
+                delegate
+                {
                     Ui.Click(Ui.Field<CarbonFiberControlButton>(form, "carbonFiberControlButton1"));
                     Assert.True(form.IsDisposed);
+                }
+            };
+            ExceptionDispatchInfo failure = null;
+            int step = 0;
+            EventHandler next = delegate
+            {
+                try
+                {
+                    steps[step++]();
                 }
                 catch (Exception e)
                 {
@@ -57,8 +81,15 @@ namespace WindowsFormsApplication.Tests
                     form.Close();
                 }
             };
-            Application.Run(form);
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += next;
+                form.Shown += next;
+                form.Shown += delegate { timer.Start(); };
+                Application.Run(form);
+            }
             failure?.Throw();
+            Assert.Equal(steps.Length, step);
         }
 
         [Fact]
