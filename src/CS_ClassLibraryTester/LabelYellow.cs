@@ -26,8 +26,11 @@ namespace CS_ClassLibraryTester
             int width = 0;
             int height = 0;
             base.OnTextChanged(e);
-            width = (int)base.CreateGraphics().MeasureString(this.Text, this.Font).Width;
-            height = (int)base.CreateGraphics().MeasureString(this.Text, this.Font).Height;
+            using (Graphics graphics = base.CreateGraphics())
+            {
+                width = (int)graphics.MeasureString(this.Text, this.Font).Width;
+                height = (int)graphics.MeasureString(this.Text, this.Font).Height;
+            }
             base.Width = 5 + width;
             base.Height = height;
         }
@@ -37,8 +40,11 @@ namespace CS_ClassLibraryTester
             // The blue pass is drawn first and one pixel higher, so after the second pass paints
             // over it, only a blue edge shows above the text.
             base.G.Clear(this.BackColor);
-            base.G.DrawString(this.Text, this.Font, new SolidBrush(Color.Blue), new Point(1, 0));
-            base.G.DrawString(this.Text, this.Font, new SolidBrush(Color.FromArgb(200, 0xe8, 10)), new Point(1, 1));
+            using (SolidBrush blue = new SolidBrush(Color.Blue), yellow = new SolidBrush(Color.FromArgb(200, 0xe8, 10)))
+            {
+                base.G.DrawString(this.Text, this.Font, blue, new Point(1, 0));
+                base.G.DrawString(this.Text, this.Font, yellow, new Point(1, 1));
+            }
         }
     }
 }
