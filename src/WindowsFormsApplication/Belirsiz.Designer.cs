@@ -750,6 +750,7 @@ namespace WindowsFormsApplication
             this.carbonFiberButton43.TabIndex = 38;
             this.carbonFiberButton43.Text = "X";
             this.carbonFiberButton43.Transparent = false;
+            this.carbonFiberButton43.Click += new System.EventHandler(this.carbonFiberButton43_Click);
             // 
             // carbonFiberButton44
             // 

@@ -34,6 +34,18 @@ namespace WindowsFormsApplication
         }
 
         /// <summary>
+        /// Cell for a sayi of 3, the lowest draw, beside the cell for 4 in the top row.
+        /// </summary>
+        private void carbonFiberButton43_Click(object sender, EventArgs e)
+        {
+            if (sayi == 3)
+            {
+                MessageBox.Show("Kazandınız");
+            }
+            else { MessageBox.Show("Kaybettiniz"); }
+        }
+
+        /// <summary>
         /// Cell for a sayi of 4. Because sayi holds a single value for the form's lifetime, only
         /// the cells whose constant equals it win, and all other sayi cells always lose.
         /// </summary>
@@ -139,7 +151,7 @@ namespace WindowsFormsApplication
 
         private void carbonFiberButton9_Click(object sender, EventArgs e)
         {
-            if (sayi == 7)
+            if (sayi == 15)
             {
                 MessageBox.Show("Kazandınız");
             }

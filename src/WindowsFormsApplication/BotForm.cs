@@ -6,6 +6,7 @@ namespace WindowsFormsApplication
     using System.Drawing;
     using System.IO;
     using System.Net;
+    using System.Text.RegularExpressions;
     using System.Windows.Forms;
 
     public class BotForm : Form
@@ -31,13 +32,12 @@ namespace WindowsFormsApplication
             webResponse = httpWebRequest.GetResponse();
             StreamReader streamReader = new StreamReader(webResponse.GetResponseStream());
             string str = streamReader.ReadToEnd();
-            // "<title>" is 7 characters long, so num is the index just past the opening tag. For
-            // "<title>Hi</title>" starting at index 10, num is 17.
-            int num = str.IndexOf("<title>") + 7;
-            // num2 is counted from num, so it is the title's length (2 in that example), as
-            // Substring(start, length) expects.
-            int num2 = str.Substring(num).IndexOf("</title>");
-            MessageBox.Show(str.Substring(num, num2));
+            // Closing the response also closes its stream and gives its connection back.
+            webResponse.Close();
+            // The text of the first title element, in any casing and with any attributes; empty
+            // where the page has none.
+            Match title = Regex.Match(str, @"<title\b[^>]*>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            MessageBox.Show(title.Groups[1].Value);
         }
 
         protected override void Dispose(bool disposing)

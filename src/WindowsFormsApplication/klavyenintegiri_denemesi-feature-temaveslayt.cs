@@ -1,4 +1,5 @@
 using System;
+using System.Security.Cryptography;
 using FireSharp.Config;
 using System.Windows.Forms;
 
@@ -59,11 +60,17 @@ namespace WindowsFormsApplication
                 {
                     Veri = veritürü,
                     Username = kullanıcıadı,
-                    Password = şifre
+                    Password = Özet(şifre, null)
 
                 };
                 con.client = new FireSharp.FirebaseClient(con.config); // bulut bağlantı bilgileri için ilgili kütüphanenin bağlanma temeli kullanılır.
                 con.response = con.client.Get("Users/" + kullanıcıadı);// kütüphanenin puplik şeriat için tanımladığı klaslara yenşen (örn debug.writeline) veri çekme şeriatı
+                if (con.response.ResultAs<Users>() != null)// bu adla kayıtlı kullanıcı varsa verisi ve şifresi ezilmez
+                {
+                    FormGiris.veri1 = "Kayıt Hatası";
+                    Close();
+                    return;
+                }
                 //kütüphanenin puplik şeriat için tanımladığı klaslara yenşen (örn debug.writeline) veri göndermek için en basit şeriat
                 con.client = new FireSharp.FirebaseClient(con.config);
                 var setter = await con.client.SetTaskAsync("Users/" + kullanıcıadı + "/", data);
@@ -116,7 +123,8 @@ namespace WindowsFormsApplication
                     Close();
                     return;
                 }
-                if (kullanıcıadı == user.Username && şifre == user.Password)
+                string özet = Özet(şifre, user.Password);
+                if (kullanıcıadı == user.Username && özet == user.Password)
                 {
                     FormGiris.username = kullanıcıadı;
                     FormGiris.veri1 = "Giriş Başarılı";
@@ -132,7 +140,7 @@ namespace WindowsFormsApplication
                     Close();
                 }
 
-                if (şifre != user.Password)
+                if (özet != user.Password)
                 {
                     FormGiris.veri1 = "Şifre Yanlış";
                     Close();
@@ -145,6 +153,20 @@ namespace WindowsFormsApplication
             {
                 FormGiris.veri2 = "uygulamahatası";
                 Close();
+            }
+        }
+
+        /// <summary>
+        /// Şifrenin bulutta saklandığı biçim: tuz ve PBKDF2 özeti, Base64 ile "tuz:özet". Kayıtlı değer
+        /// yoksa tuz yeni ve rastgeledir; varsa kayıtlı değerin tuzu alınır, böylece aynı şifre kayıtlı
+        /// değeri yeniden verir.
+        /// </summary>
+        private static string Özet(string şifre, string kayıtlı)
+        {
+            using (Rfc2898DeriveBytes pbkdf2 = kayıtlı == null ? new Rfc2898DeriveBytes(şifre, 16, 10000, HashAlgorithmName.SHA256)
+                : new Rfc2898DeriveBytes(şifre, Convert.FromBase64String(kayıtlı.Split(':')[0]), 10000, HashAlgorithmName.SHA256))
+            {
+                return Convert.ToBase64String(pbkdf2.Salt) + ":" + Convert.ToBase64String(pbkdf2.GetBytes(32));
             }
         }
 

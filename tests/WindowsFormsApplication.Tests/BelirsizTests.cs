@@ -20,6 +20,8 @@ namespace WindowsFormsApplication.Tests
                 Assert.Equal("Kazandınız", Ui.Message(() => Ui.Click(cell)));
                 SetSayi(game, 5);
                 Assert.Equal("Kaybettiniz", Ui.Message(() => Ui.Click(cell)));
+                SetSayi(game, 3);
+                Assert.Equal("Kazandınız", Ui.Message(() => Ui.Click(Ui.Field<CarbonFiberButton>(game, "carbonFiberButton43"))));
             }
             finally
             {

@@ -13,22 +13,34 @@ namespace WindowsFormsApplication.Tests
         public void VeriAlShowsThePageTitle()
         {
             const string Address = "http://127.0.0.1:8932/";
+            string[] pages =
+            {
+                "<html><head><title>Deneme Sayfası</title></head><body><title>ikinci</title></body></html>",
+                "<html><head><TITLE lang=\"tr\">Büyük Harfli</TITLE></head></html>",
+                "<html><head></head><body>başlıksız</body></html>",
+            };
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add(Address);
             listener.Start();
             new Thread(() =>
             {
-                HttpListenerContext context = listener.GetContext();
-                byte[] page = Encoding.UTF8.GetBytes("<html><head><title>Deneme Sayfası</title></head><body><title>ikinci</title></body></html>");
-                context.Response.OutputStream.Write(page, 0, page.Length);
-                context.Response.Close();
+                foreach (string text in pages)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    byte[] page = Encoding.UTF8.GetBytes(text);
+                    context.Response.OutputStream.Write(page, 0, page.Length);
+                    context.Response.Close();
+                }
             }) { IsBackground = true }.Start();
             Environment.SetEnvironmentVariable("WEBBOT_URL", Address);
             BotForm bot = new BotForm();
             try
             {
                 bot.Show();
-                Assert.Equal("Deneme Sayfası", Ui.Message(() => Ui.Click(Ui.Field<CarbonFiberButton>(bot, "carbonFiberButton1"))));
+                CarbonFiberButton veriAl = Ui.Field<CarbonFiberButton>(bot, "carbonFiberButton1");
+                Assert.Equal("Deneme Sayfası", Ui.Message(() => Ui.Click(veriAl)));
+                Assert.Equal("Büyük Harfli", Ui.Message(() => Ui.Click(veriAl)));
+                Assert.Equal("", Ui.Message(() => Ui.Click(veriAl)));
             }
             finally
             {

@@ -73,6 +73,11 @@ namespace WindowsFormsApplication.Tests
             WithServer(() =>
             {
                 Assert.Equal("Kayıt Başarılı", this.Press("carbonFiberButton2", "ayşe", "1234"));
+                using (WebClient web = new WebClient())
+                {
+                    Assert.NotEqual("\"1234\"", web.DownloadString(BasePath + "Users/ayşe/Password.json"));
+                }
+                Assert.Equal("Kayıt Hatası", this.Press("carbonFiberButton2", "ayşe", "5678"));
                 Assert.Equal("Giriş Başarılı", this.Press("carbonFiberButton1", "ayşe", "1234"));
             });
         }
