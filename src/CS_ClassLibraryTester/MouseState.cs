@@ -1,5 +1,3 @@
-using System.Drawing.Design;
-
 namespace CS_ClassLibraryTester
 {
     /// <summary>
