@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace WindowsFormsApplication
 {
-    class FireBaseConnnection
+    class FireBaseConnection
     {
         public IFirebaseConfig config = new FirebaseConfig
         {
@@ -17,7 +17,7 @@ namespace WindowsFormsApplication
     }
     public class FireBaseForm : Form
     {
-        private static FireBaseConnnection con = new FireBaseConnnection();
+        private static FireBaseConnection con = new FireBaseConnection();
 
         private string tx;
         public string veritürü { get; set; }
