@@ -33,7 +33,7 @@ namespace WindowsFormsApplication
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void FireBaseForm_Load(object sender, EventArgs e)
         {
             if (FormGiris.veri1 != null)
             {
@@ -200,7 +200,7 @@ namespace WindowsFormsApplication
             ShowInTaskbar = false;
             SizeGripStyle = SizeGripStyle.Hide;
             Text = "Form1";
-            Load += new EventHandler(Form1_Load);
+            Load += new EventHandler(FireBaseForm_Load);
             ResumeLayout(false);
         }
     }
