@@ -73,8 +73,7 @@ namespace WindowsFormsApplication
                 }
                 //kütüphanenin puplik şeriat için tanımladığı klaslara yenşen (örn debug.writeline) veri göndermek için en basit şeriat
                 con.client = new FireSharp.FirebaseClient(con.config);
-                var setter = await con.client.SetTaskAsync("Users/" + kullanıcıadı + "/", data);
-                con.response = setter;
+                con.response = await con.client.SetTaskAsync("Users/" + kullanıcıadı + "/", data);
 
                 result = con.response.ResultAs<Users>();
 
