@@ -27,16 +27,13 @@ namespace WindowsFormsApplication
 
         private void carbonFiberButton1_Click(object sender, EventArgs e)
         {
-            WebResponse webResponse;
-            WebRequest httpWebRequest = WebRequest.Create(Environment.GetEnvironmentVariable("WEBBOT_URL") ?? "http://www.sample-blog.example");
-            webResponse = httpWebRequest.GetResponse();
-            StreamReader streamReader = new StreamReader(webResponse.GetResponseStream());
-            string str = streamReader.ReadToEnd();
+            WebResponse webResponse = WebRequest.Create(Environment.GetEnvironmentVariable("WEBBOT_URL") ?? "http://www.sample-blog.example").GetResponse();
+            string html = new StreamReader(webResponse.GetResponseStream()).ReadToEnd();
             // Closing the response also closes its stream and gives its connection back.
             webResponse.Close();
             // The text of the first title element, in any casing and with any attributes; empty
             // where the page has none.
-            Match title = Regex.Match(str, @"<title\b[^>]*>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            Match title = Regex.Match(html, @"<title\b[^>]*>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             MessageBox.Show(title.Groups[1].Value);
         }
 
