@@ -235,9 +235,9 @@ namespace CS_ClassLibraryTester
             {
                 form.Close();
             }
-            else if (this.StateMaximize && base.Parent is ThemeContainer154)
+            else if (this.StateMaximize && base.Parent is ThemeContainer154 theme)
             {
-                ((ThemeContainer154)base.Parent).ToggleMaximized();
+                theme.ToggleMaximized();
             }
             else if (this.StateMaximize)
             {
